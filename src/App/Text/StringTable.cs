@@ -13,7 +13,7 @@ namespace App.Text
     /// start at 17734 and use cache slot 364.
     /// </summary>
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
-    internal class StringTable
+    internal partial class StringTable
     {
         /// <summary>
         /// This class never assigns this field, so it must be filled before the first getter runs.
