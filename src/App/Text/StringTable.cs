@@ -8,9 +8,10 @@ namespace App.Text
     /// equals the previous entry's offset plus its length. For example, entry 0 covers bytes 0 to
     /// 35, so entry 1 starts at 36. Entry 1 is 25 bytes long, so entry 2 starts at 61. Changing the
     /// byte length of any entry moves the start of every entry after it. Every later offset then
-    /// has to move by the same amount, or those entries decode the wrong bytes. The last entry,
-    /// 363, ends at byte 17734, so the whole table spans 17734 bytes. An entry added after it would
-    /// start at 17734 and use cache slot 364.
+    /// has to move by the same amount, or those entries decode the wrong bytes. The last entry in
+    /// this file, 363, ends at byte 17734. An entry added after it would start at 17734 and use
+    /// cache slot 364. The class's last entry, 2245, ends at byte 88726, so the whole table spans
+    /// 88726 bytes.
     /// </summary>
     [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal partial class StringTable
@@ -18,7 +19,7 @@ namespace App.Text
         /// <summary>
         /// This class never assigns this field, so it must be filled before the first getter runs.
         /// If it is still null on a cache miss, Encoding.GetString throws ArgumentNullException. It
-        /// must hold at least 17734 bytes, because that is where entry 363 ends. A shorter buffer
+        /// must hold at least 88726 bytes, because that is where entry 2245 ends. A shorter buffer
         /// throws ArgumentOutOfRangeException, but only for the entries that reach past its end.
         /// Entries already cached keep their text even if the buffer is later replaced, because a
         /// filled slot is returned without reading the buffer again.
@@ -28,8 +29,8 @@ namespace App.Text
         /// <summary>
         /// This class never creates this array either, so it must exist before any getter runs.
         /// Otherwise the first lookup throws NullReferenceException, even for entries whose bytes
-        /// are present. It needs at least 364 slots, numbered 0 to 363. A slot stays null until its
-        /// entry is first decoded. After that it is never cleared here, so each decoded string
+        /// are present. It needs at least 2246 slots, numbered 0 to 2245. A slot stays null until
+        /// its entry is first decoded. After that it is never cleared here, so each decoded string
         /// lives as long as the array does.
         /// </summary>
         internal static string[] StringCache;
@@ -1921,7 +1922,8 @@ namespace App.Text
         /// <summary>
         /// This is the last entry. It starts at 17649, where entry 362 ends (17505 plus 144 bytes),
         /// and runs 85 bytes to 17734. That sets the minimum buffer size of 17734 bytes and the
-        /// minimum cache size of 364 slots.
+        /// minimum cache size of 364 slots for this file's entries. Entry 2245 in StringTable.3.cs
+        /// raises them to 88726 bytes and 2246 slots.
         /// </summary>
         public static string GetString363()
         {
