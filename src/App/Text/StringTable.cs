@@ -1920,10 +1920,10 @@ namespace App.Text
         }
 
         /// <summary>
-        /// This is the last entry. It starts at 17649, where entry 362 ends (17505 plus 144 bytes),
-        /// and runs 85 bytes to 17734. That sets the minimum buffer size of 17734 bytes and the
-        /// minimum cache size of 364 slots for this file's entries. Entry 2245 in StringTable.3.cs
-        /// raises them to 88726 bytes and 2246 slots.
+        /// This is the last entry in this file. It starts at 17649, where entry 362 ends (17505
+        /// plus 144 bytes), and runs 85 bytes to 17734. That sets the minimum buffer size of 17734
+        /// bytes and the minimum cache size of 364 slots for this file's entries. Entry 2245 in
+        /// StringTable.Entries2122To2245.cs raises them to 88726 bytes and 2246 slots.
         /// </summary>
         public static string GetString363()
         {
