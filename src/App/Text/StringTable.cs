@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices;
 using System.Text;
 namespace App.Text
 {
@@ -13,7 +12,6 @@ namespace App.Text
     /// cache slot 364. The class's last entry, 2245, ends at byte 88726, so the whole table spans
     /// 88726 bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
     internal partial class StringTable
     {
         /// <summary>
